@@ -16,7 +16,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
         /// <summary>
-        /// Four IKPanel fields nest in a fixed order: ikPanel1 fills the form and holds the title
+        /// The three IKPanel fields nest in a fixed order: ikPanel1 fills the form and holds the title
         /// label, the toolbar and ikPanel2, which docks ikPanel3 at the top above the employee grid
         /// that fills the rest.
         /// </summary>
