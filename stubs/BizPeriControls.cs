@@ -213,7 +213,7 @@ namespace Infoking.BizPeri.Windows.Control
         public ContextMenuStrip ExportDropDownMenu
         {
             get { return ((ToolStripDropDownButton)this.Items["Export"]).DropDown as ContextMenuStrip; }
-            set { ((ToolStripDropDownButton)this.Items["Export"]).DropDown = (ToolStripDropDown)value ?? new ToolStripDropDownMenu(); }
+            set { ((ToolStripDropDownButton)this.Items["Export"]).DropDown = value ?? new ToolStripDropDownMenu(); }
         }
 
         /// <summary>
@@ -223,7 +223,7 @@ namespace Infoking.BizPeri.Windows.Control
         public ContextMenuStrip ImportDropDownMenu
         {
             get { return ((ToolStripDropDownButton)this.Items["Import"]).DropDown as ContextMenuStrip; }
-            set { ((ToolStripDropDownButton)this.Items["Import"]).DropDown = (ToolStripDropDown)value ?? new ToolStripDropDownMenu(); }
+            set { ((ToolStripDropDownButton)this.Items["Import"]).DropDown = value ?? new ToolStripDropDownMenu(); }
         }
 
         /// <summary>Whether the New button can be clicked.</summary>
