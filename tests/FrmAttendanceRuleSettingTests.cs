@@ -9,7 +9,7 @@ using Xunit;
 namespace EvtaDor.BizPeri.Client.WinUI.Tests
 {
     /// <summary>
-    /// The jobs of the attendance shift screen, through the form as Program builds it. One class,
+    /// What the attendance shift screen does, through the form as Program builds it. One class,
     /// so that xunit runs them one at a time, as Mono's Windows Forms wants.
     /// </summary>
     public class FrmAttendanceRuleSettingTests : IDisposable
